@@ -214,7 +214,7 @@ namespace ZipSearcher
                 {
                     // Subfolders are walked before this folder's own files, so deeper matches come
                     // first in the result list.
-                    searchData(di.ToString() + "\\" + subDirInfo.ToString(), data, check);
+                    searchData(di.ToString() + Path.DirectorySeparatorChar + subDirInfo.Name, data, check);
                 }
             }
 
@@ -228,11 +228,11 @@ namespace ZipSearcher
                     // with any other extension are passed over.
                     if (file.Extension.ToLower().Equals(".zip"))
                     {
-                        searchZip(path + "\\" + file.ToString(), data, check);
+                        searchZip(path + Path.DirectorySeparatorChar + file.Name, data, check);
                     }
                     else if (file.Extension.ToLower().Equals(".txt"))
                     {
-                        searchTextFile(path + "\\" + file.ToString(), data, check);
+                        searchTextFile(path + Path.DirectorySeparatorChar + file.Name, data, check);
                     }
                 }
             }

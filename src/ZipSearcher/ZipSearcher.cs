@@ -186,7 +186,7 @@ namespace ZipSearcher
                     Microsoft.Office.Interop.Excel._Worksheet worksheet = null;
 
                     excel.Visible = false;
-                    worksheet = workbook.Sheets["Sheet1"];
+                    worksheet = (Microsoft.Office.Interop.Excel._Worksheet)workbook.Sheets["Sheet1"];
                     worksheet.Name = "Exported from gridview";
 
                     for (int i = 1; i < dgvResultSet.Columns.Count + 1; i++)
@@ -431,9 +431,9 @@ namespace ZipSearcher
                 /*************************************To Show Result In Datagridview*****************************************************/
               
                 //Write Details About the File Searched
-                string myLoc = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase.Remove(0, 8));
+                string myLoc = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 string myUserName = System.Environment.UserName;
-                string loc = myLoc + "\\Logs\\" + myUserName + "\\";
+                string loc = System.IO.Path.Combine(myLoc, "Logs", myUserName) + System.IO.Path.DirectorySeparatorChar;
                 // Separators are stripped so the date and time can sit in a file name.
                 // Milliseconds are appended so two searches in the same second write to different
                 // logs.
@@ -619,9 +619,9 @@ namespace ZipSearcher
                         string path = System.IO.Path.Combine(new string[] { dgvResultSet.Rows[i].Cells[2].Value.ToString() });
                         if (File.Exists(path))
                         {
-                            // The name keeps its leading backslash, so destn + fileName forms a
+                            // The name keeps its leading separator, so destn + fileName forms a
                             // full path without adding a separator.
-                            fileName = (path.Substring(path.LastIndexOf("\\")));
+                            fileName = (path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar)));
                         }
                         try
                         {

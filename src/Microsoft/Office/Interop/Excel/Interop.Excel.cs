@@ -78,6 +78,15 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
+    /// <summary>
+    /// The coclass interface that new Microsoft.Office.Interop.Excel.Application() creates through
+    /// ApplicationClass.
+    /// </summary>
+    [ComImport, Guid("000208D5-0000-0000-C000-000000000046"), TypeIdentifier, CoClass(typeof(ApplicationClass))]
+    public interface Application : _Application
+    {
+    }
+
     [ComImport, TypeIdentifier, Guid("000208DA-0000-0000-C000-000000000046")]
     public interface _Workbook
     {
@@ -103,6 +112,11 @@ namespace Microsoft.Office.Interop.Excel
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+    }
+
+    [ComImport, Guid("000208DA-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface Workbook : _Workbook
+    {
     }
 
     [ComImport, Guid("000208D8-0000-0000-C000-000000000046"), TypeIdentifier]

@@ -79,7 +79,7 @@ namespace ZipSearcher.Tests
 
             driver.Search(tree.Root, "Apple\nBANANA", data: true, caseSensitive: true);
 
-            Assert.Equal(Expected("Apple sub/a.txt", "BANANA " + NoFiles).Select(hit => hit.Replace(tree.Combine(NoFiles), NoFiles)), Hits());
+            Assert.Equal(new[] { "Apple " + tree.Combine("sub/a.txt"), "BANANA " + NoFiles }, Hits());
         }
 
         [Fact]
@@ -95,8 +95,7 @@ namespace ZipSearcher.Tests
         {
             driver.Search(tree.Root, "arch\nother\na?c", data: false, fileName: true);
 
-            List<string> hits = Hits();
-            Assert.Equal(new[] { "a?c " + NoFiles }.Concat(Expected("arch sub/arch.zip", "other other.log")), hits);
+            Assert.Equal(new[] { "a?c " + NoFiles }.Concat(Expected("arch sub/arch.zip", "other other.log")), Hits());
         }
 
         [Fact]

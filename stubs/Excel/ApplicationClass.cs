@@ -104,15 +104,11 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// Each row written, as its cells in column order separated by tabs. A cell left out
-        /// before the last one of its row is an empty field.
+        /// Each row written, as its cells in column order separated by tabs.
         /// </summary>
         public IEnumerable<string> Rows()
         {
-            foreach (SortedDictionary<int, object> row in cells.Values)
-            {
-                yield return string.Join("\t", Enumerable.Range(1, row.Keys.Max()).Select(column => row.ContainsKey(column) ? Convert.ToString(row[column]) : ""));
-            }
+            return cells.Values.Select(row => string.Join("\t", row.Values.Select(Convert.ToString)));
         }
     }
 }

@@ -12,8 +12,7 @@ namespace ZipSearcher.Tests
             {
                 tree.Write("sub/deeper/UPPER.TXT", "apple\n");
 
-                // top.txt holds apple twice and arch.zip in two lines of one entry; other.log is
-                // no .txt and bad.zip no archive.
+                // top.txt holds apple on two lines; other.log is no .txt and bad.zip no archive.
                 Assert.Equal(new[] { "sub/a.txt", "sub/arch.zip", "sub/deeper/UPPER.TXT", "top.txt" }.Select(tree.Combine).OrderBy(path => path),
                     new Search().search(tree.Root, "apple", false).OrderBy(path => path));
             }

@@ -16,6 +16,11 @@ namespace ZipSearcher.Tests
         private readonly TestTree tree = new TestTree();
         private readonly FormDriver driver = new FormDriver();
 
+        /// <summary>
+        /// The executable's own folder, where the program writes its logs and looks for Help.chm.
+        /// </summary>
+        private static readonly string ProgramFolder = Path.GetDirectoryName(new Uri(typeof(ZipSearcher).Assembly.CodeBase).LocalPath);
+
         public void Dispose()
         {
             driver.Dispose();
@@ -139,7 +144,7 @@ namespace ZipSearcher.Tests
         [Fact]
         public void SearchWritesItsLogBesideTheExecutable()
         {
-            string logs = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ZipSearcher).Assembly.CodeBase).LocalPath), "Logs", Environment.UserName);
+            string logs = Path.Combine(ProgramFolder, "Logs", Environment.UserName);
             string[] before = Directory.Exists(logs) ? Directory.GetFiles(logs) : new string[0];
 
             driver.Search(tree.Root, "apple\nbanana", data: true);
@@ -249,7 +254,7 @@ namespace ZipSearcher.Tests
         [Fact]
         public void HelpFileLiesBesideTheExecutable()
         {
-            string help = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ZipSearcher).Assembly.CodeBase).LocalPath), "Help.chm");
+            string help = Path.Combine(ProgramFolder, "Help.chm");
             Assert.Equal("ITSF", new string(File.ReadAllBytes(help).Take(4).Select(b => (char)b).ToArray()));
         }
 

@@ -728,9 +728,9 @@ namespace ZipSearcher
             try
             {
                 llHelp.LinkVisited = true;
-                string MyHelpFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string MyHelpFile = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 // The help file is expected next to the executable.
-                System.Diagnostics.Process.Start(MyHelpFile + "\\Help.chm");
+                System.Diagnostics.Process.Start(Path.Combine(MyHelpFile, "Help.chm"));
             }
             catch (Exception ex)
             {

@@ -22,22 +22,23 @@ namespace ZipSearcher
             try
             {
                 // 파일 100% 비교
-                StreamReader rd = new StreamReader(path);
-
-                while (!rd.EndOfStream)
+                using (StreamReader rd = new StreamReader(path))
                 {
-                    // bool 값에 따라서 대소문자를 구분한다.
-                    if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                    while (!rd.EndOfStream)
                     {
-                        resultSet.Add(path);
-                        // Leaving the loop after the first hit keeps each path in the list at most
-                        // once.
-                        break;
-                    }
-                    else if (check && rd.ReadLine().Contains(data))
-                    {
-                        resultSet.Add(path);
-                        break;
+                        // bool 값에 따라서 대소문자를 구분한다.
+                        if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                        {
+                            resultSet.Add(path);
+                            // Leaving the loop after the first hit keeps each path in the list at most
+                            // once.
+                            break;
+                        }
+                        else if (check && rd.ReadLine().Contains(data))
+                        {
+                            resultSet.Add(path);
+                            break;
+                        }
                     }
                 }
 
@@ -62,26 +63,29 @@ namespace ZipSearcher
             try
             {
                 // #ziplib
-                ZipFile zfile = new ZipFile(path);
-
-                // 압축 파일내의 모든 파일을 탐색해서 원하는 파일을 찾는다.
-                for (int i = 0; i < zfile.Count; i++)
+                using (ZipFile zfile = new ZipFile(path))
                 {
-                    // Every entry is read as text line by line, whatever its real type.
-                    StreamReader rd = new StreamReader(zfile.GetInputStream(i));
-                    while (!rd.EndOfStream)
+                    // 압축 파일내의 모든 파일을 탐색해서 원하는 파일을 찾는다.
+                    for (int i = 0; i < zfile.Count; i++)
                     {
-                        if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                        // Every entry is read as text line by line, whatever its real type.
+                        using (StreamReader rd = new StreamReader(zfile.GetInputStream(i)))
                         {
-                            resultSet.Add(path);
-                            // Returning at the first matching line adds the archive once, even
-                            // when several entries contain the word.
-                            return;
-                        }
-                        if (check && rd.ReadLine().Contains(data))
-                        {
-                            resultSet.Add(path);
-                            return;
+                            while (!rd.EndOfStream)
+                            {
+                                if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                                {
+                                    resultSet.Add(path);
+                                    // Returning at the first matching line adds the archive once, even
+                                    // when several entries contain the word.
+                                    return;
+                                }
+                                if (check && rd.ReadLine().Contains(data))
+                                {
+                                    resultSet.Add(path);
+                                    return;
+                                }
+                            }
                         }
                     }
                 }
@@ -104,36 +108,37 @@ namespace ZipSearcher
         {
             try
             {
-                StreamReader rd = new StreamReader(path); // 비교 대상 파일 오픈
-
-                int result = 0; // 리턴 값
-
-                // 파일 내용 탐색
-                while (!rd.EndOfStream)
+                using (StreamReader rd = new StreamReader(path)) // 비교 대상 파일 오픈
                 {
-                    if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                    int result = 0; // 리턴 값
+
+                    // 파일 내용 탐색
+                    while (!rd.EndOfStream)
                     {
-                        result = 1;
-                        rd.Close();
-                        break;
-                    }
-                    if (check && rd.ReadLine().Contains(data))
-                    {
-                        result = 1;
-                        rd.Close();
-                        break;
-                    }
-                } // End while
+                        if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                        {
+                            result = 1;
+                            rd.Close();
+                            break;
+                        }
+                        if (check && rd.ReadLine().Contains(data))
+                        {
+                            result = 1;
+                            rd.Close();
+                            break;
+                        }
+                    } // End while
 
-                // A match gives 1 and no match gives 0. An open or read error also gives 0 (see
-                // the catch), so a 0 does not tell a missing word from a failed read.
-                if (result == 1)
-                {
-                    return result;
-                }
-                else
-                {
-                    return 0;
+                    // A match gives 1 and no match gives 0. An open or read error also gives 0 (see
+                    // the catch), so a 0 does not tell a missing word from a failed read.
+                    if (result == 1)
+                    {
+                        return result;
+                    }
+                    else
+                    {
+                        return 0;
+                    }
                 }
             }
             catch (Exception)
@@ -155,25 +160,28 @@ namespace ZipSearcher
             {
                 int result = 0; // 반환 값
 
-                ZipFile zfile = new ZipFile(path);
-
-                // 압축 파일 내에 있는 모든 파일 검색.
-                for (int i = 0; i < zfile.Count; i++)
+                using (ZipFile zfile = new ZipFile(path))
                 {
-                    StreamReader rd = new StreamReader(zfile.GetInputStream(i));
-                    while (!rd.EndOfStream)
+                    // 압축 파일 내에 있는 모든 파일 검색.
+                    for (int i = 0; i < zfile.Count; i++)
                     {
-                        if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                        using (StreamReader rd = new StreamReader(zfile.GetInputStream(i)))
                         {
-                            result = 1;
-                            // This break leaves only the current entry's loop. Later entries are
-                            // still read, but result stays 1 once it is set.
-                            break;
-                        }
-                        else if (check && rd.ReadLine().Contains(data))
-                        {
-                            result = 1;
-                            break;
+                            while (!rd.EndOfStream)
+                            {
+                                if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
+                                {
+                                    result = 1;
+                                    // This break leaves only the current entry's loop. Later entries are
+                                    // still read, but result stays 1 once it is set.
+                                    break;
+                                }
+                                else if (check && rd.ReadLine().Contains(data))
+                                {
+                                    result = 1;
+                                    break;
+                                }
+                            }
                         }
                     }
                 }

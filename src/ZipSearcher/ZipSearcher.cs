@@ -213,14 +213,25 @@ namespace ZipSearcher
                     workbook.Saved = true;
 
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    // A failure after cells were written is reported, and count is set below zero
+                    // so that neither message below follows it.
+                    if (count > 0)
+                    {
+                        count = -1;
+                        MessageBox.Show(ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    }
+                }
                 finally
                 {
+                    if (excel != null)
+                        excel.Quit();
                     // count only rises after Excel has started and cells are written. A zero count
                     // therefore means the export never got that far.
                     if (count > 0)
                         MessageBox.Show("Export To Excel Sheet Is Completed", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    if (count <= 0)
+                    if (count == 0)
                         MessageBox.Show("MS Office Is Probably Not Installed. Please Try Extracting To Notepad", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
@@ -455,23 +466,23 @@ namespace ZipSearcher
 
              //Capturing time after search execution
                 DateTime end = DateTime.Now;
-                // The elapsed TimeSpan is turned into text and parsed as a DateTime so that its
-                // hours, minutes, seconds and milliseconds can be read as parts of a time.
-                DateTime duration = System.Convert.ToDateTime(end.Subtract(start).ToString());
-                fileHandle.WriteLine("\r\nTime Taken For This Search: " + duration.Hour + "-Hours  " + duration.Minute + "-Minutes  " + duration.Second + "-Seconds  " + duration.Millisecond + "-Milliseconds");               
+                TimeSpan duration = end.Subtract(start);
+                fileHandle.WriteLine("\r\nTime Taken For This Search: " + (int)duration.TotalHours + "-Hours  " + duration.Minutes + "-Minutes  " + duration.Seconds + "-Seconds  " + duration.Milliseconds + "-Milliseconds");               
 
                 fileHandle.AutoFlush = true;
                 fileHandle.Close();
             }
             catch(Exception ex)
             {
-                // The error is reported and resultSet cleared only when nothing was gathered.
+                // The error is reported, and resultSet is cleared when nothing was gathered.
                 // Otherwise the partial results collected before the failure are still shown.
+                listOfAll = resultsFilter1;
+                listOfKey = resultsFilter;
                 if (resultsFilter1.Count <= 0 || resultsFilter1 == null)
                 {
                     resultSet = null;
-                    MessageBox.Show(ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
+                MessageBox.Show(ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }            
         }
 
@@ -578,15 +589,11 @@ namespace ZipSearcher
                         sw.WriteLine(dgvResultSet.Rows[i].Cells[1].Value.ToString() + "   " + dgvResultSet.Rows[i].Cells[2].Value.ToString());                       
                     }                  
                     sw.Close();
+                    MessageBox.Show("Export To Notepad Is Completed" , "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 catch (Exception) {
 
                     MessageBox.Show("Some Error Occured. Please Try Again", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-                finally
-                {
-                    // This message shows in finally, so it appears even after the error message.
-                    MessageBox.Show("Export To Notepad Is Completed" , "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
 

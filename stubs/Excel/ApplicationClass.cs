@@ -28,6 +28,14 @@ namespace Microsoft.Office.Interop.Excel
             return workbook;
         }
 
+        /// <summary>
+        /// Closes the workbooks still open without saving them, as Excel does when it quits.
+        /// </summary>
+        public void Quit()
+        {
+            workbooks.Clear();
+        }
+
         IEnumerator IEnumerable.GetEnumerator()
         {
             return workbooks.GetEnumerator();

@@ -15,6 +15,7 @@ namespace ZipSearcher.Tests
                 // top.txt holds apple on two lines; other.log is no .txt and bad.zip no archive.
                 Assert.Equal(new[] { "sub/a.txt", "sub/arch.zip", "sub/deeper/UPPER.TXT", "top.txt" }.Select(tree.Combine).OrderBy(path => path),
                     new Search().search(tree.Root, "apple", false).OrderBy(path => path));
+                Assert.Empty(tree.HeldOpen());
             }
         }
 
@@ -30,6 +31,7 @@ namespace ZipSearcher.Tests
                 Assert.Equal(1, search.searchZipFiles(tree.Combine("sub/arch.zip"), "cherry", false));
                 Assert.Equal(0, search.searchZipFiles(tree.Combine("sub/arch.zip"), "Cherry", true));
                 Assert.Equal(0, search.searchZipFiles(tree.Combine("bad.zip"), "apple", false));
+                Assert.Empty(tree.HeldOpen());
             }
         }
     }

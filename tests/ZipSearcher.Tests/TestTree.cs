@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 
 namespace ZipSearcher.Tests
 {
@@ -53,6 +55,28 @@ namespace ZipSearcher.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, text);
             return path;
+        }
+
+        /// <summary>
+        /// The files of the tree that something still holds open, found by trying to open each one
+        /// for this caller alone.
+        /// </summary>
+        public List<string> HeldOpen()
+        {
+            return Directory.GetFiles(Root, "*", SearchOption.AllDirectories).Where(path =>
+            {
+                try
+                {
+                    using (File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None))
+                    {
+                        return false;
+                    }
+                }
+                catch (IOException)
+                {
+                    return true;
+                }
+            }).ToList();
         }
 
         public void Dispose()

@@ -74,6 +74,44 @@ namespace ZipSearcher.Tests
             Assert.Equal("5 Files Found", driver.Get<Label>("lblCount").Text);
             Assert.True(driver.Get<Button>("btnNotepad").Enabled);
             Assert.Empty(driver.Messages);
+
+            // sub/deeper goes away as the second keyword's walk reaches it: what the first keyword
+            // found is shown, with the error.
+            TextWriter console = Console.Out;
+            Console.SetOut(new FolderRemover(tree.Combine("sub/deeper")));
+            try
+            {
+                driver.Search(tree.Root, "cherry\nbanana", data: true);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Equal(Expected("cherry sub/arch.zip"), Hits());
+            Assert.Contains(tree.Combine("sub/deeper"), driver.Messages.Single());
+        }
+
+        /// <summary>
+        /// Takes the folders that the search echoes as it walks, and deletes the given one when it
+        /// is announced for the second time.
+        /// </summary>
+        private sealed class FolderRemover : StringWriter
+        {
+            private readonly string folder;
+            private int visits;
+
+            public FolderRemover(string folder)
+            {
+                this.folder = folder;
+            }
+
+            public override void WriteLine(string value)
+            {
+                if (value == folder && ++visits == 2)
+                {
+                    Directory.Delete(folder, true);
+                }
+            }
         }
 
         [Fact]
@@ -198,6 +236,11 @@ namespace ZipSearcher.Tests
 
             Assert.Equal(new[] { "SNO.\tKeywords\tRESULT", "1\tcherry\t" + tree.Combine("sub/arch.zip"), "2\tsplit\t" + tree.Combine("sub/deeper/b.txt") }, File.ReadAllLines(driver.Answer));
             Assert.Equal(new[] { "Export To Excel Sheet Is Completed" }, driver.Messages);
+
+            driver.Answer = tree.Combine("missing/out.xls");
+            driver.Click("btnExcelExport");
+            Assert.Equal(2, driver.Messages.Count);
+            Assert.Contains(driver.Answer, driver.Messages.Last());
         }
 
         [Fact]

@@ -76,6 +76,9 @@ namespace Microsoft.Office.Interop.Excel
             [param: In]
             set;
         }
+
+        [DispId(0x12e)]
+        void Quit();
     }
 
     /// <summary>

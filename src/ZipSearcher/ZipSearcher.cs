@@ -211,17 +211,14 @@ namespace ZipSearcher
 
                     workbook.SaveCopyAs(path);
                     workbook.Saved = true;
+                    MessageBox.Show("Export To Excel Sheet Is Completed", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                 }
                 catch (Exception ex)
                 {
-                    // A failure after cells were written is reported, and count is set below zero
-                    // so that neither message below follows it.
+                    // A failure after cells were written is reported as it is.
                     if (count > 0)
-                    {
-                        count = -1;
                         MessageBox.Show(ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    }
                 }
                 finally
                 {
@@ -229,9 +226,7 @@ namespace ZipSearcher
                         excel.Quit();
                     // count only rises after Excel has started and cells are written. A zero count
                     // therefore means the export never got that far.
-                    if (count > 0)
-                        MessageBox.Show("Export To Excel Sheet Is Completed", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    if (count == 0)
+                    if (count <= 0)
                         MessageBox.Show("MS Office Is Probably Not Installed. Please Try Extracting To Notepad", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }

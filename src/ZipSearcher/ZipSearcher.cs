@@ -307,7 +307,7 @@ namespace ZipSearcher
                             string[] filesOfFolder = Directory.GetFiles(path, "*" + textToSearch[k] + "*", SearchOption.AllDirectories);
                             for (int l = 0; l < filesOfFolder.Length; l++)
                             {
-                                results_forfilesSearch.Add(filesOfFolder[l].ToString());
+                                results_forfilesSearch.Add(filesOfFolder[l]);
                             }                             
                         }
                     }
@@ -443,8 +443,8 @@ namespace ZipSearcher
                 // Separators are stripped so the date and time can sit in a file name.
                 // Milliseconds are appended so two searches in the same second write to different
                 // logs.
-                string dateNow = System.DateTime.Now.ToShortDateString().Replace(".", "").Replace("-", "").Replace("/", "").Replace("'", "").ToString();
-                string timeNow = System.DateTime.Now.ToLongTimeString().Replace("-", "").Replace(":", "").Replace(".", "").ToString() + "_" + System.DateTime.Now.Millisecond;
+                string dateNow = System.DateTime.Now.ToShortDateString().Replace(".", "").Replace("-", "").Replace("/", "").Replace("'", "");
+                string timeNow = System.DateTime.Now.ToLongTimeString().Replace("-", "").Replace(":", "").Replace(".", "") + "_" + System.DateTime.Now.Millisecond;
                 if (!System.IO.Directory.Exists(loc))
                 {
                     System.IO.Directory.CreateDirectory(loc);
@@ -618,7 +618,7 @@ namespace ZipSearcher
                     {
                         //Drop File Name From Path
                         string fileName = null;
-                        string path = System.IO.Path.Combine(new string[] { dgvResultSet.Rows[i].Cells[2].Value.ToString() });
+                        string path = System.IO.Path.Combine(dgvResultSet.Rows[i].Cells[2].Value.ToString());
                         if (File.Exists(path))
                         {
                             // The name keeps its leading separator, so destn + fileName forms a

@@ -329,9 +329,9 @@ namespace ZipSearcher
                                 if (searches.Length > 0)
                                 filesSearched = search.search(txtFolderSearch.Text, searches[0], chkCaseSensitive.Checked);
                             }
-                            foreach (string scanList in filesSearched)
+                            foreach (string scanFile in filesSearched)
                             {
-                                FileInfo fileZip = new FileInfo(scanList);
+                                FileInfo fileZip = new FileInfo(scanFile);
 
                                 // counter counts terms found as plain file content and isInsideZip
                                 // counts terms found inside a zip. A file is added once either
@@ -340,23 +340,23 @@ namespace ZipSearcher
                                 //Combining all files searched and foundZipFiles
                                 foreach (string each in searches)
                                 {
-                                    if (search.searchFile(scanList, each, chkCaseSensitive.Checked).Equals(1))
+                                    if (search.searchFile(scanFile, each, chkCaseSensitive.Checked).Equals(1))
                                     {
                                         counter++;
                                         if (counter == searches.GetLength(0))
                                         {
-                                            finalResultsdatafile_forzips.Add(scanList);
+                                            finalResultsdatafile_forzips.Add(scanFile);
                                         }
                                     }
                                     else if (fileZip.Extension.ToLower().Equals(".zip"))
                                     {
                                        
-                                        if (search.searchZipFiles(scanList, each, chkCaseSensitive.Checked).Equals(1))
+                                        if (search.searchZipFiles(scanFile, each, chkCaseSensitive.Checked).Equals(1))
                                         {
                                             isInsideZip++;
                                             if (isInsideZip == searches.GetLength(0))
                                             {
-                                                finalResultsdatafile_forzips.Add(scanList);
+                                                finalResultsdatafile_forzips.Add(scanFile);
                                             }
                                         }
                                     }
@@ -730,9 +730,9 @@ namespace ZipSearcher
             try
             {
                 llHelp.LinkVisited = true;
-                string MyHelpFile = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
+                string MyHelpFolder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 // The help file is expected next to the executable.
-                System.Diagnostics.Process.Start(Path.Combine(MyHelpFile, "Help.chm"));
+                System.Diagnostics.Process.Start(Path.Combine(MyHelpFolder, "Help.chm"));
             }
             catch (Exception ex)
             {

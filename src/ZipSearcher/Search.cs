@@ -118,13 +118,11 @@ namespace ZipSearcher
                         if (!check && rd.ReadLine().ToLower().Contains(data.ToLower()))
                         {
                             result = 1;
-                            rd.Close();
                             break;
                         }
                         if (check && rd.ReadLine().Contains(data))
                         {
                             result = 1;
-                            rd.Close();
                             break;
                         }
                     } // End while
